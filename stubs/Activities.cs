@@ -97,6 +97,7 @@ namespace System.Workflow.Activities
     {
     }
 
+    [Serializable]
     public class ExternalDataEventArgs : EventArgs
     {
         public ExternalDataEventArgs(Guid instanceId)

@@ -15,6 +15,8 @@ namespace System.Workflow.Runtime
 
         public event EventHandler<WorkflowTerminatedEventArgs> WorkflowTerminated;
 
+        public event EventHandler<WorkflowEventArgs> WorkflowIdled;
+
         public void AddService(object service)
         {
             if (service is ExternalDataExchangeService exchange)
@@ -29,7 +31,8 @@ namespace System.Workflow.Runtime
                 workflowType.GetProperty(argument.Key).SetValue(workflow, argument.Value);
             var instance = new WorkflowInstance(workflow, new ActivityExecutionContext(
                 () => this.WorkflowCompleted?.Invoke(this, new WorkflowCompletedEventArgs()),
-                () => this.WorkflowTerminated?.Invoke(this, new WorkflowTerminatedEventArgs())));
+                () => this.WorkflowTerminated?.Invoke(this, new WorkflowTerminatedEventArgs())),
+                () => this.WorkflowIdled?.Invoke(this, new WorkflowEventArgs()));
             this.instances.Add(instance.InstanceId, instance);
             return instance;
         }
@@ -40,24 +43,45 @@ namespace System.Workflow.Runtime
     public sealed class WorkflowInstance
     {
         private readonly ActivityExecutionContext context;
+        private readonly Action idled;
 
-        internal WorkflowInstance(Activity workflow, ActivityExecutionContext context)
+        internal WorkflowInstance(Activity workflow, ActivityExecutionContext context, Action idled)
         {
             this.Workflow = workflow;
             this.context = context;
+            this.idled = idled;
         }
 
         public Guid InstanceId { get; } = Guid.NewGuid();
 
         internal Activity Workflow { get; }
 
-        public void Start() => this.context.ExecuteActivity(this.Workflow);
+        public void Start()
+        {
+            this.context.ExecuteActivity(this.Workflow);
+            this.OnRan();
+        }
 
+        // WF3 queues what an event carries to the instance, so it must be serializable.
         internal void Deliver(Type interfaceType, string eventName, ExternalDataEventArgs e)
         {
+            if (!e.GetType().IsSerializable)
+                throw new EventDeliveryFailedException("The arguments of " + eventName + " are not serializable.");
             if (!this.context.Waiting.ToArray().Any(listen => listen.Deliver(interfaceType, eventName, e, this.context)))
                 throw new EventDeliveryFailedException("Workflow " + this.InstanceId + " is not waiting for " + eventName + ".");
+            this.OnRan();
         }
+
+        // Run as far as it can, an instance that waits for an event is idle.
+        private void OnRan()
+        {
+            if (this.context.Waiting.Count > 0)
+                this.idled();
+        }
+    }
+
+    public class WorkflowEventArgs : EventArgs
+    {
     }
 
     public class WorkflowCompletedEventArgs : EventArgs

@@ -5,6 +5,7 @@ namespace MIBERA
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Threading;
     using System.Workflow.Activities;
     using System.Workflow.Runtime;
     using MIBERA.Workflow.DocumentBase;
@@ -20,9 +21,12 @@ namespace MIBERA
             }
             var document = new Document(args.Skip(1).Select(arg => arg.Split('=', 2)).ToDictionary(pair => pair[0], pair => pair[1]));
             string ended = null;
+            // WF3's runtime may run the workflow on its own thread: set once it has run as far as it can.
+            var ran = new AutoResetEvent(false);
             var runtime = new WorkflowRuntime();
-            runtime.WorkflowCompleted += (sender, e) => ended = "completed";
-            runtime.WorkflowTerminated += (sender, e) => ended = "was terminated";
+            runtime.WorkflowIdled += (sender, e) => ran.Set();
+            runtime.WorkflowCompleted += (sender, e) => { ended = "completed"; ran.Set(); };
+            runtime.WorkflowTerminated += (sender, e) => { ended = "was terminated"; ran.Set(); };
             var exchange = new ExternalDataExchangeService();
             runtime.AddService(exchange);
             var documentService = new DocumentService();
@@ -30,6 +34,7 @@ namespace MIBERA
 
             var instance = runtime.CreateWorkflow(typeof(MyWorkflow), new Dictionary<string, object> { ["Document"] = document, ["Initiator"] = args[0] });
             instance.Start();
+            ran.WaitOne();
             Console.WriteLine("Started workflow " + instance.InstanceId + ". Type approve or reject, one a line.");
             Report();
             string line;
@@ -55,6 +60,7 @@ namespace MIBERA
                     Console.WriteLine("Error: " + e.Message);
                     continue;
                 }
+                ran.WaitOne();
                 Report();
             }
 

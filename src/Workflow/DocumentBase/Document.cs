@@ -1,5 +1,6 @@
 namespace MIBERA.Workflow.DocumentBase
 {
+    using System;
     using System.Collections.Generic;
 
     public interface IDocument
@@ -18,6 +19,7 @@ namespace MIBERA.Workflow.DocumentBase
         void Record(string actionTitle);
     }
 
+    [Serializable]
     public class Document : IDocument
     {
         public Document(IDictionary<string, string> fields)

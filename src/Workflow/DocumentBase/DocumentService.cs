@@ -11,6 +11,7 @@ namespace MIBERA.Workflow.DocumentBase
         event EventHandler<DocumentEventArgs> RaiseRejectDocumentWorkflowEvent;
     }
 
+    [Serializable]
     public class DocumentEventArgs : ExternalDataEventArgs
     {
         public DocumentEventArgs(Guid instanceId, IDocument document)
