@@ -65,7 +65,7 @@ namespace System.Workflow.Runtime
         // WF3 queues what an event carries to the instance, so it must be serializable.
         internal void Deliver(Type interfaceType, string eventName, ExternalDataEventArgs e)
         {
-            if (!e.GetType().IsSerializable)
+            if (!e.GetType().IsDefined(typeof(SerializableAttribute), false))
                 throw new EventDeliveryFailedException("The arguments of " + eventName + " are not serializable.");
             if (!this.context.Waiting.ToArray().Any(listen => listen.Deliver(interfaceType, eventName, e, this.context)))
                 throw new EventDeliveryFailedException("Workflow " + this.InstanceId + " is not waiting for " + eventName + ".");
